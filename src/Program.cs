@@ -1,7 +1,5 @@
-using System.Collections.Generic;
 using System.IO;
 using System.Net;
-using System.Security.Principal;
 
 namespace makexml
 {
