@@ -16,7 +16,7 @@ namespace makexml
                 // Drops the last character of the second argument, so a folder passed with a
                 // trailing separator (or quote) is joined to the file name without doubling it; an
                 // empty argument would throw here.
-                string path = args[1].Remove(args[1].Length- 1, 1);
+                string path = args[1].Remove(args[1].Length - 1, 1);
                 using (StreamWriter sw = new StreamWriter(path + @"\ServerDatabase.xml"))
                 {
                     sw.WriteLine("<?xml version=\"1.0\" encoding=\"UTF-8\" standalone=\"yes\"?>");
